@@ -87,32 +87,32 @@ namespace BuyDept {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.w != null)) {
-                    this.w(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
+                if ((this.tblDeptsRowChanged != null)) {
+                    this.tblDeptsRowChanged(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.v != null)) {
-                    this.v(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
+                if ((this.tblDeptsRowChanging != null)) {
+                    this.tblDeptsRowChanging(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.y != null)) {
-                    this.y(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
+                if ((this.tblDeptsRowDeleted != null)) {
+                    this.tblDeptsRowDeleted(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.x != null)) {
-                    this.x(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
+                if ((this.tblDeptsRowDeleting != null)) {
+                    this.tblDeptsRowDeleting(this, new tblDeptsRowChangeEvent(((tblDeptsRow)(e.Row)), e.Action));
                 }
             }
 

@@ -7,7 +7,6 @@ namespace BuyDept {
     public partial class BuyDeptDataSet : global::System.Data.DataSet {
         public partial class qryBankAmarRow : global::System.Data.DataRow {
             
-            private qryBankAmarDataTable tableqryBankAmar;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Nesbate1 {
