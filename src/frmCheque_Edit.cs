@@ -133,7 +133,7 @@ namespace BuyDept
             {
                 this.tblChequesBindingSource.AddNew();
                 this.cmbSubject.SelectedIndex = 0;
-                this.cmbCheqStatus.SelectedIndex = 1;
+                this.cmbCheqStatus.SelectedValue = 1;
                 this.cmbCheqType.SelectedIndex = 1;
             }
             else

@@ -1,0 +1,15 @@
+// Stand-in for the author's control library (assembly Components),
+// written from how BuyDept calls it.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Components.Conrols
+{
+    public class myComoBox : ComboBox
+    {
+        public myComoBox(IContainer container)
+        {
+            container.Add(this);
+        }
+    }
+}
