@@ -39,6 +39,8 @@ namespace BuyDept
             this.txtDesc = new Components.Conrols.myTextBox(this.components);
             this.btnSave = new Components.Conrols.myButton(this.components);
             this.btnClose = new Components.Conrols.myButton(this.components);
+            this.btnEditCheques = new Components.Conrols.myButton(this.components);
+            this.btnEditChequesBak = new Components.Conrols.myButton(this.components);
             this.myLabel1 = new Components.Conrols.myLabel(this.components);
             this.txtSumRemain = new Components.Conrols.myTextBox(this.components);
             this.myLabel3 = new Components.Conrols.myLabel(this.components);
@@ -172,6 +174,34 @@ namespace BuyDept
             this.btnClose.Text = "انصراف";
             this.btnClose.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnEditCheques
+            // 
+            this.btnEditCheques.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnEditCheques.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
+            this.btnEditCheques.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnEditCheques.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEditCheques.Image_onMouseMove = null;
+            this.btnEditCheques.Location = new System.Drawing.Point(126, 265);
+            this.btnEditCheques.Name = "btnEditCheques";
+            this.btnEditCheques.Size = new System.Drawing.Size(100, 30);
+            this.btnEditCheques.TabIndex = 14;
+            this.btnEditCheques.Text = "چکهای وصولی";
+            this.btnEditCheques.Click += new System.EventHandler(this.btnEditCheques_Click);
+            // 
+            // btnEditChequesBak
+            // 
+            this.btnEditChequesBak.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnEditChequesBak.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
+            this.btnEditChequesBak.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnEditChequesBak.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEditChequesBak.Image_onMouseMove = null;
+            this.btnEditChequesBak.Location = new System.Drawing.Point(20, 265);
+            this.btnEditChequesBak.Name = "btnEditChequesBak";
+            this.btnEditChequesBak.Size = new System.Drawing.Size(100, 30);
+            this.btnEditChequesBak.TabIndex = 15;
+            this.btnEditChequesBak.Text = "چکهای برگشتی";
+            this.btnEditChequesBak.Click += new System.EventHandler(this.btnEditChequesBak_Click);
             // 
             // myLabel1
             // 
@@ -331,6 +361,8 @@ namespace BuyDept
             this.Controls.Add(this.txtDesc);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnEditCheques);
+            this.Controls.Add(this.btnEditChequesBak);
             this.Controls.Add(this.myLabel4);
             this.Controls.Add(this.txtRemainProfit);
             this.Controls.Add(this.myLabel5);
@@ -352,6 +384,8 @@ namespace BuyDept
             this.Controls.SetChildIndex(this.myLabel4, 0);
             this.Controls.SetChildIndex(this.btnClose, 0);
             this.Controls.SetChildIndex(this.btnSave, 0);
+            this.Controls.SetChildIndex(this.btnEditCheques, 0);
+            this.Controls.SetChildIndex(this.btnEditChequesBak, 0);
             this.Controls.SetChildIndex(this.txtDesc, 0);
             this.Controls.SetChildIndex(this.myLabel8, 0);
             this.Controls.SetChildIndex(this.txtSumRemain, 0);
@@ -382,6 +416,8 @@ namespace BuyDept
         private Components.Conrols.myTextBox txtRemainMaster;
         private Components.Conrols.myButton btnSave;
         private Components.Conrols.myButton btnClose;
+        private Components.Conrols.myButton btnEditCheques;
+        private Components.Conrols.myButton btnEditChequesBak;
         private Components.Conrols.myLabel myLabel8;
         private Components.Conrols.myTextBox txtDesc;
         private System.Windows.Forms.BindingSource tblDeptsBindingSource;

@@ -57,6 +57,11 @@ namespace BuyDept.Tests
             Get<Control>(page, field).Text = text;
         }
 
+        public static void Invoke(object page, string handler, params object[] args)
+        {
+            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, args);
+        }
+
         public static void Click(object page, string button)
         {
             Get<Button>(page, button).PerformClick();
