@@ -12,7 +12,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Reports
+namespace BuyDept.Reports
 {
     public partial class rptAmalkard3 : Stimulsoft.Report.StiReport
     {

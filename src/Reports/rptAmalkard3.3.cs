@@ -1,4 +1,4 @@
-namespace Reports {
+namespace BuyDept.Reports {
     using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;

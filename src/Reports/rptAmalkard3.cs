@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Reports
+namespace BuyDept.Reports
 {
     using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
