@@ -108,3 +108,4 @@ INSERT INTO rptChqMons (ID, Title, Cost) VALUES
 INSERT INTO rptChqMons (ID, Title, Cost) SELECT ID, MonTitle, 0 FROM tblMons;
 INSERT INTO rptChqMons (ID, Title, Cost) VALUES
     (13, 'چکهای درگیر (تا ۹۳ روز)', 0), (14, 'چکهای آزاد (بیش از ۹۳ روز)', 0), (15, 'جمع چکهای در گردش', 0), (16, 'جمع کل چکها', 0);
+INSERT INTO tblSettings ([Key], [Value]) VALUES ('Password', '1234');

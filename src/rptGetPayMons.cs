@@ -353,7 +353,7 @@ namespace BuyDept
             this.Name = "rptGetPayMons";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Size = new System.Drawing.Size(634, 398);
-            this.Title = "گزارش چکهای نزد بانک";
+            this.Title = "گزارش ماهیانه دریافت و پرداخت";
             this.Load += new System.EventHandler(this.rptCheqMons_Load);
             this.Controls.SetChildIndex(this.txtCheqDate1, 0);
             this.Controls.SetChildIndex(this.myLabel3, 0);

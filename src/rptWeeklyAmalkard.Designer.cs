@@ -180,7 +180,7 @@ namespace BuyDept
             // date2DataGridViewTextBoxColumn
             // 
             this.date2DataGridViewTextBoxColumn.DataPropertyName = "Date2";
-            this.date2DataGridViewTextBoxColumn.HeaderText = "تاتاریخ";
+            this.date2DataGridViewTextBoxColumn.HeaderText = "تا تاریخ";
             this.date2DataGridViewTextBoxColumn.Name = "date2DataGridViewTextBoxColumn";
             this.date2DataGridViewTextBoxColumn.ReadOnly = true;
             // 

@@ -12,7 +12,6 @@ using Components.Forms;
 using BuyDept.Properties;
 using System.Data.SqlClient;
 using Components.Classes;
-using Components.Classes.Security;
 
 namespace BuyDept
 {

@@ -147,14 +147,14 @@ namespace BuyDept
                         catch (Exception ex) { }
                         // Example: opening 1000 and provisional receipts 200 give 1200. With
                         // payments of 100 and 50 the row's last value is 1050, and with cheque
-                        // receipts of 300 the next line carries 300 + 1200 + 200 - 100 - 50 =
-                        // 1550.
+                        // receipts of 300 the next line carries 300 + 1200 - 100 - 50 = 1350,
+                        // the provisional receipts counted once, inside the 1200.
                         mojoodMandeh = mandeBank + sumTempGet;
                         buyDeptDataSet.tblAmalkardPardakht.AddtblAmalkardPardakhtRow(
                                            str, str2, mandeBank, sumTempGet, mojoodMandeh,
                                             sumCheq, sumCheqPay,
                                           sumTempPay, mojoodMandeh - sumCheqPay - sumTempPay);
-                        mojoodMandeh = sumCheq + mojoodMandeh + sumTempGet - sumCheqPay - sumTempPay;
+                        mojoodMandeh = sumCheq + mojoodMandeh - sumCheqPay - sumTempPay;
                         mandeBank = sumCheq;
                         first = true;
                     }

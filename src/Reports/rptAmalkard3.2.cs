@@ -1,9 +1,7 @@
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

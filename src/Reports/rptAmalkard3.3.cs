@@ -1,8 +1,6 @@
 namespace BuyDept.Reports {
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using System.Windows.Forms;
     
     

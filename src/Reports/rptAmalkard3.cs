@@ -2,10 +2,8 @@
 
 namespace BuyDept.Reports
 {
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     public partial class rptAmalkard3 : Stimulsoft.Report.StiReport
