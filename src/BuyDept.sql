@@ -88,7 +88,8 @@ FROM qryCheques
 WHERE CheqStatus = 1;
 
 CREATE VIEW qryAccountDarjaryan AS
-SELECT a.accID, a.AccTitle, SUM(CASE WHEN c.CheqType = 'ملکی' THEN c.CheqCost END) AS Melki
+SELECT a.accID, a.AccTitle, SUM(CASE WHEN c.CheqType = 'ملکی' THEN c.CheqCost END) AS Melki,
+    SUM(CASE WHEN c.CheqType = 'امانی' THEN c.CheqCost END) AS Amani
 FROM tblAccounts AS a LEFT JOIN tblCheques AS c ON c.AccID = a.accID AND c.CheqStatus = 1
 GROUP BY a.accID, a.AccTitle;
 

@@ -1436,6 +1436,54 @@ namespace BuyDept {
             }
         }
         
+        public partial class qryAccountDarjaryanRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Amani {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableqryAccountDarjaryan.AmaniColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amani\' in table \'qryAccountDarjaryan\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableqryAccountDarjaryan.AmaniColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAccTitleNull() {
+                return this.IsNull(this.tableqryAccountDarjaryan.AccTitleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAccTitleNull() {
+                this[this.tableqryAccountDarjaryan.AccTitleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMelkiNull() {
+                return this.IsNull(this.tableqryAccountDarjaryan.MelkiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMelkiNull() {
+                this[this.tableqryAccountDarjaryan.MelkiColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmaniNull() {
+                return this.IsNull(this.tableqryAccountDarjaryan.AmaniColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmaniNull() {
+                this[this.tableqryAccountDarjaryan.AmaniColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
         public partial class tblBanksRow : global::System.Data.DataRow {
             
             private tblBanksDataTable tabletblBanks;

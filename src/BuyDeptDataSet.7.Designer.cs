@@ -7632,6 +7632,8 @@ namespace BuyDept {
             
             private global::System.Data.DataColumn columnMelki;
             
+            private global::System.Data.DataColumn columnAmani;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public qryAccountDarjaryanDataTable() {
                 this.TableName = "qryAccountDarjaryan";
@@ -7684,6 +7686,13 @@ namespace BuyDept {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmaniColumn {
+                get {
+                    return this.columnAmani;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7712,12 +7721,13 @@ namespace BuyDept {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public qryAccountDarjaryanRow AddqryAccountDarjaryanRow(string AccTitle, decimal Melki) {
+            public qryAccountDarjaryanRow AddqryAccountDarjaryanRow(string AccTitle, decimal Melki, decimal Amani) {
                 qryAccountDarjaryanRow rowqryAccountDarjaryanRow = ((qryAccountDarjaryanRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
                         AccTitle,
-                        Melki};
+                        Melki,
+                        Amani};
                 rowqryAccountDarjaryanRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowqryAccountDarjaryanRow);
                 return rowqryAccountDarjaryanRow;
@@ -7751,6 +7761,7 @@ namespace BuyDept {
                 this.columnaccID = base.Columns["accID"];
                 this.columnAccTitle = base.Columns["AccTitle"];
                 this.columnMelki = base.Columns["Melki"];
+                this.columnAmani = base.Columns["Amani"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7761,6 +7772,8 @@ namespace BuyDept {
                 base.Columns.Add(this.columnAccTitle);
                 this.columnMelki = new global::System.Data.DataColumn("Melki", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMelki);
+                this.columnAmani = new global::System.Data.DataColumn("Amani", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmani);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnaccID}, true));
                 this.columnaccID.AutoIncrement = true;

@@ -90,6 +90,7 @@ namespace BuyDept.BuyDeptDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("accID", "accID");
             tableMapping.ColumnMappings.Add("AccTitle", "AccTitle");
             tableMapping.ColumnMappings.Add("Melki", "Melki");
+            tableMapping.ColumnMappings.Add("Amani", "Amani");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
