@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Components.Classes;
-using Components.ClassLibrary;
 
 namespace BuyDept
 {
