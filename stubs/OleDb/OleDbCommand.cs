@@ -92,11 +92,17 @@ namespace System.Data.OleDb
             return command;
         }
 
+        /// <summary>Whether a column's declared type is a Yes/No one (stored as 0/1).</summary>
+        internal static bool IsYesNo(string declaredType)
+        {
+            string declared = (declaredType ?? "").ToUpperInvariant();
+            return declared.Contains("BIT") || declared.Contains("YESNO") || declared.Contains("BOOL");
+        }
+
         /// <summary>An SQLite value as Jet would give it; declaredType is the column's declared type, if known.</summary>
         internal static object AccessValue(object value, string declaredType)
         {
-            string declared = (declaredType ?? "").ToUpperInvariant();
-            if (value is long && (declared.Contains("BIT") || declared.Contains("YESNO") || declared.Contains("BOOL")))
+            if (value is long && IsYesNo(declaredType))
                 return (long)value != 0;
             if (value is long)
                 return checked((int)(long)value);
@@ -136,7 +142,7 @@ namespace System.Data.OleDb
         public override Type GetFieldType(int ordinal)
         {
             string declared = (inner.GetDataTypeName(ordinal) ?? "").ToUpperInvariant();
-            if (declared.Contains("BIT") || declared.Contains("YESNO") || declared.Contains("BOOL"))
+            if (OleDbCommand.IsYesNo(declared))
                 return typeof(bool);
             if (declared.Contains("INT") || declared.Contains("COUNTER"))
                 return typeof(int);

@@ -21,7 +21,7 @@ namespace BuyDept.Tests
         }
 
         /// <summary>Adds a row with the page's button and types a value into the grid's current row.</summary>
-        static void AddRow(myGenericFrom list, DataGridView grid, string column, object value)
+        public static void AddRow(myGenericFrom list, DataGridView grid, string column, object value)
         {
             Ui.Click(list, "btnAdd");
             int added = ((BindingSource)grid.DataSource).Position;
