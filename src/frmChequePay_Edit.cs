@@ -30,7 +30,7 @@ namespace BuyDept
 
             if (FormMode == eFromMode.Add)
             {
-                tblChequePayBindingSource.AddNew();
+                tblChequePayBindingSource.Position = tblChequePayBindingSource.IndexOf(tblChequePayBindingSource.AddNew());
                 cmbStatus.SelectedIndex = 0;
             }
             else {
@@ -108,7 +108,7 @@ namespace BuyDept
                 chqID = 0;
                 tblPersonsBindingSource.RemoveFilter();
                 FormMode = eFromMode.Add;
-                tblChequePayBindingSource.AddNew();
+                tblChequePayBindingSource.Position = tblChequePayBindingSource.IndexOf(tblChequePayBindingSource.AddNew());
                 cmbPerson.SelectedIndex = idx;
                 txtCost.Text = "";
             }
@@ -134,7 +134,7 @@ namespace BuyDept
                 int gPerson = (int)cmbGetPersonID.SelectedValue;
                 int pPerson = (int)cmbPerson.SelectedValue;
                 string desc = txtDesc.Text;
-                tblChequePayBindingSource.AddNew();
+                tblChequePayBindingSource.Position = tblChequePayBindingSource.IndexOf(tblChequePayBindingSource.AddNew());
                 FormMode = eFromMode.Add;
                 txtCheqDate.Select();
                 cmbCheqBankID.SelectedValue = bank;

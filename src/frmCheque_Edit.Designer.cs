@@ -496,7 +496,7 @@ namespace BuyDept
             // chkBarat
             // 
             this.chkBarat.AutoSize = true;
-            this.chkBarat.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblChequesBindingSource, "Barat", true));
+            this.chkBarat.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tblChequesBindingSource, "Barat", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.chkBarat.Location = new System.Drawing.Point(83, 317);
             this.chkBarat.Name = "chkBarat";
             this.chkBarat.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

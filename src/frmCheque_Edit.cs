@@ -131,7 +131,7 @@ namespace BuyDept
             this.showFormModal(owner);
             if (this.FormMode == Components.Forms.eFromMode.insert)
             {
-                this.tblChequesBindingSource.AddNew();
+                this.tblChequesBindingSource.Position = this.tblChequesBindingSource.IndexOf(this.tblChequesBindingSource.AddNew());
                 this.cmbSubject.SelectedIndex = 0;
                 this.cmbCheqStatus.SelectedValue = 1;
                 this.cmbCheqType.SelectedIndex = 1;
@@ -171,7 +171,7 @@ namespace BuyDept
                 chqID = 0;
                 tblAssignorBindingSource.RemoveFilter();
                 this.FormMode = Components.Forms.eFromMode.insert;
-                this.tblChequesBindingSource.AddNew();
+                this.tblChequesBindingSource.Position = this.tblChequesBindingSource.IndexOf(this.tblChequesBindingSource.AddNew());
                 txtReceiptDate.Text = receiptDate;
                 cmbAssignor.SelectedIndex = assignorIndex;
                 cmbCheqBankID.SelectedIndex = bankIndex;

@@ -54,7 +54,14 @@ namespace BuyDept
             int id = ChqID(e.RowIndex);
             if (!selected.Remove(id))
                 selected.Add(id);
-            gridCheques.InvalidateCell(e.ColumnIndex, e.RowIndex);
+            gridCheques.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = selected.Contains(id);
+        }
+
+        // Mono draws a check-box cell from the cell's value, not from CellFormatting's, and a sort clears it.
+        private void gridCheques_DataBindingComplete(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in gridCheques.Rows)
+                row.Cells[colSelect.Index].Value = selected.Contains(ChqID(row.Index));
         }
 
         private void btnSave_Click(object sender, EventArgs e)

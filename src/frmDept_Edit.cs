@@ -21,7 +21,7 @@ namespace BuyDept
             this.showFormModal(owner);
             if (this.FormMode == eFromMode.Insert)
             {
-                this.tblDeptsBindingSource.AddNew();
+                this.tblDeptsBindingSource.Position = this.tblDeptsBindingSource.IndexOf(this.tblDeptsBindingSource.AddNew());
                 this.txtDate.Text = Components.Classes.Calendar.PersianNow();
             }
             else

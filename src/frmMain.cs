@@ -84,7 +84,8 @@ namespace BuyDept
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void گزارشعملکردهفتگی2ToolStripMenuItem_Click(object sender, EventArgs e)

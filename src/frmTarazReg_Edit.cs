@@ -414,7 +414,7 @@ namespace BuyDept
             {
                 // These steps run after showFormModal returns. They move the bound controls onto a
                 // new blank row and then put today's date into it.
-                tblTarazRegBindingSource.AddNew();
+                tblTarazRegBindingSource.Position = tblTarazRegBindingSource.IndexOf(tblTarazRegBindingSource.AddNew());
                 txtDate.Text = Calendar.PersianNow();
             }
             else

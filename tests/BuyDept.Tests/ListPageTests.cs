@@ -18,6 +18,14 @@ namespace BuyDept.Tests
             return ui.Browser.Controls.OfType<T>().Single();
         }
 
+        /// <summary>جدید on a list whose table has a row opens its edit page on a new, empty row.</summary>
+        static void NewEntryIsEmpty<T>(Ui ui, myGenericFrom list, string box, string empty = "") where T : myGenericFrom
+        {
+            var page = Open<T>(ui, list, "btnAdd");
+            Assert.Equal(empty, Ui.Get<Control>(page, box).Text);
+            page.Close();
+        }
+
         static object Cell(myGenericFrom list, string grid, int row, string column)
         {
             return Ui.Get<DataGridView>(list, grid).Rows[row].Cells[column].Value;
@@ -53,6 +61,7 @@ namespace BuyDept.Tests
                 Assert.Equal(2000000m, Cell(list, "gridCheques", 0, "cheqCostDataGridViewTextBoxColumn"));
                 Assert.Equal("وصول شده", Cell(list, "gridCheques", 0, "statusTitleDataGridViewTextBoxColumn"));
                 Assert.Equal(1, Ui.Get<DataGridView>(list, "gridCheques").Rows.Count);
+                NewEntryIsEmpty<frmCheque_Edit>(ui, list, "txtCheqNo");
             }
         }
 
@@ -87,6 +96,7 @@ namespace BuyDept.Tests
                 Ui.Click(edit, "btnSave");
                 Assert.Equal("وصول شده", Cell(list, "gridCheques", 0, "statusDataGridViewTextBoxColumn"));
                 Assert.Equal(1L, db.Exec("SELECT COUNT(*) FROM tblChequePay"));
+                NewEntryIsEmpty<frmChequePay_Edit>(ui, list, "txtCheqNo");
             }
         }
 
@@ -112,6 +122,7 @@ namespace BuyDept.Tests
                 Ui.Click(edit, "btnSave");
                 Assert.Equal(250m, Cell(list, "gridTaraz", 0, "mojoodiKalaDataGridViewTextBoxColumn"));
                 Assert.Equal(1L, db.Exec("SELECT COUNT(*) FROM tblTarazReg"));
+                NewEntryIsEmpty<frmTarazReg_Edit>(ui, list, "txtBedehi", "0");
             }
         }
 
@@ -144,11 +155,19 @@ namespace BuyDept.Tests
                     Assert.Equal(mark.Row == "A" ? 2 : 1, grid.Rows.Count);
                     int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["cheqNoDataGridViewTextBoxColumn"].Value == mark.Row).Index;
                     Ui.Invoke(cheques, "gridCheques_CellClick", grid, new DataGridViewCellEventArgs(0, row));
+                    Assert.Equal(true, grid.Rows[row].Cells[0].Value);
                     Ui.Click(cheques, "btnSave");
                 }
+                var marked = Open<frmDeptCheques>(ui, edit, "btnEditCheques");
+                var markedGrid = Ui.Get<DataGridView>(marked, "gridCheques");
+                Assert.Equal(new object[] { true }, markedGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                markedGrid.Sort(markedGrid.Columns["cheqNoDataGridViewTextBoxColumn"], System.ComponentModel.ListSortDirection.Descending);
+                Assert.Equal(new object[] { true }, markedGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                marked.Close();
                 Ui.Click(edit, "btnSave");
                 Assert.Equal(900m, Cell(list, "gridDepts", 0, "remainMasterDataGridViewTextBoxColumn"));
                 Assert.Equal("11:2:1:1404/02/01,12:3:1:1404/02/01,13:2:0:", db.Exec("SELECT group_concat(ChqID || ':' || CheqStatus || ':' || EventID || ':' || TransferDate) FROM (SELECT * FROM tblCheques ORDER BY ChqID)"));
+                NewEntryIsEmpty<frmDept_Edit>(ui, list, "txtRemainMaster");
             }
         }
     }
