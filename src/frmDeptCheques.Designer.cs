@@ -72,7 +72,6 @@ namespace BuyDept
             this.gridCheques.Size = new System.Drawing.Size(670, 325);
             this.gridCheques.TabIndex = 0;
             this.gridCheques.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridCheques_CellClick);
-            this.gridCheques.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gridCheques_CellFormatting);
             this.gridCheques.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.gridCheques_DataBindingComplete);
             this.gridCheques.Sorted += new System.EventHandler(this.gridCheques_DataBindingComplete);
             // 

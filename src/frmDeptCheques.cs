@@ -41,12 +41,6 @@ namespace BuyDept
             return (int)((DataRowView)gridCheques.Rows[rowIndex].DataBoundItem)["ChqID"];
         }
 
-        private void gridCheques_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (e.ColumnIndex == colSelect.Index && e.RowIndex >= 0)
-                e.Value = selected.Contains(ChqID(e.RowIndex));
-        }
-
         private void gridCheques_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex != colSelect.Index || e.RowIndex < 0)
@@ -57,7 +51,7 @@ namespace BuyDept
             gridCheques.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = selected.Contains(id);
         }
 
-        // Mono draws a check-box cell from the cell's value, not from CellFormatting's, and a sort clears it.
+        // The tick cells show the selection; the grid clears them when it binds or sorts its rows again.
         private void gridCheques_DataBindingComplete(object sender, EventArgs e)
         {
             foreach (DataGridViewRow row in gridCheques.Rows)
