@@ -13,6 +13,8 @@ namespace BuyDept
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error that reaches the message loop is shown, as .NET's own dialog does; Mono would end the program.
+            Application.ThreadException += delegate (object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.ToString()); };
             Application.Run(new frmLogin());
         }
     }

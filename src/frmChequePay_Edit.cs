@@ -45,7 +45,7 @@ namespace BuyDept
                 MsgBox.show("لطفا تاریخ چک را وارد نمایید", EMsgBoxType.information);
                 return false;
             }
-            if (txtCost.Text.Trim() == "")
+            if (txtCost.Text.Trim() == "" || !decimal.TryParse(txtCost.Text, out decimal amount))
             {
                 MsgBox.show("لطفا مبلغ چک را وارد نمایید", EMsgBoxType.information);
                 return false;
@@ -118,6 +118,7 @@ namespace BuyDept
         {
             frmAddBank frm = new frmAddBank();
             frm.ShowDialog();
+            frm.Dispose();
             tblBanksTableAdapter.Fill(buyDeptDataSet.tblBanks);
             cmbCheqBankID.Text = "";
         }

@@ -20,12 +20,12 @@ namespace BuyDept
         #region Save
         bool save()
         {
-            if (cmbAcc.Text == "")
+            if (cmbAcc.Text == "" || cmbAcc.SelectedValue == null)
             {
                 MsgBox.show("لطفا حساب واگذاری را وارد نمایید", EMsgBoxType.error, "");
                 return false;
             }
-            if (cmbCheqBankID.Text == "")
+            if (cmbCheqBankID.Text == "" || cmbCheqBankID.SelectedValue == null)
             {
                 MsgBox.show("لطفا بانک چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
@@ -40,7 +40,7 @@ namespace BuyDept
                 MsgBox.show("لطفا تاریخ چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
             }
-            if (txtCost.Text.Trim() == "")
+            if (txtCost.Text.Trim() == "" || !decimal.TryParse(txtCost.Text, out decimal amount))
             {
                 MsgBox.show("لطفا مبلغ چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
@@ -60,7 +60,7 @@ namespace BuyDept
                 MsgBox.show("لطفا موضوع چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
             }
-            if (cmbCheqStatus.Text.Trim() == "")
+            if (cmbCheqStatus.Text.Trim() == "" || cmbCheqStatus.SelectedValue == null)
             {
                 MsgBox.show("لطفا وضعیت چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
@@ -70,12 +70,12 @@ namespace BuyDept
                 MsgBox.show("لطفا نوع چک را وارد نمایید", EMsgBoxType.error, "");
                 return false;
             }
-            if (cmbAssignor.Text.Trim() == "")
+            if (cmbAssignor.Text.Trim() == "" || cmbAssignor.SelectedValue == null)
             {
                 MsgBox.show("لطفا واگذارکننده را وارد نمایید", EMsgBoxType.error, "");
                 return false;
             }
-            if (txtBehindNo.Text == "")
+            if (txtBehindNo.Text == "" || !int.TryParse(txtBehindNo.Text, out int number))
             {
                 MsgBox.show("لطفا شماره پیگیری را وارد نمایید", EMsgBoxType.error, "");
                 return false;
@@ -149,6 +149,7 @@ namespace BuyDept
         {
             frmAddBank f = new frmAddBank();
             f.ShowDialog();
+            f.Dispose();
             this.tblBanksTableAdapter.Fill(buyDeptDataSet.tblBanks);
             cmbCheqBankID.Text = "";
         }
@@ -192,6 +193,7 @@ namespace BuyDept
         {
             frmAddAssignor f = new frmAddAssignor();
             f.ShowDialog();
+            f.Dispose();
             this.tblAssignorTableAdapter.Fill(buyDeptDataSet.tblAssignor);
             cmbAssignor.Text = "";
         }

@@ -55,6 +55,13 @@ namespace BuyDept
             if (this.txtRefundProfit.Text == "") this.txtRefundProfit.Text = "0";
             if (this.txtRefundFine.Text == "") this.txtRefundFine.Text = "0";
             if (this.txtSumRefund.Text == "") this.txtSumRefund.Text = "0";
+            decimal amount;
+            foreach (Control box in new Control[] { this.txtRemainMaster, this.txtRemainProfit, this.txtRemainFine, this.txtSumRemain, this.txtRefundMaster, this.txtRefundProfit, this.txtRefundFine, this.txtSumRefund })
+                if (!decimal.TryParse(box.Text, out amount))
+                {
+                    MsgBox.show("لطفا مبلغ را صحیح وارد نمایید", EMsgBoxType.Information, "");
+                    return false;
+                }
             
 
 

@@ -460,6 +460,13 @@ namespace BuyDept
                 txtMotalebe.Text = "0";
             if (txtBedehi.Text == "")
                 txtBedehi.Text = "0";
+            decimal amount;
+            foreach (Control box in new Control[] { txtMandeTas, txtMojoodiKala, txtHavaleJari, txtFactorPay, txtFactorGet, txtMojoodiCash, txtMojoodiBank, txtMotalebe, txtBedehi })
+                if (!decimal.TryParse(box.Text, out amount))
+                {
+                    MsgBox.show("لطفا مبلغ را صحیح وارد نمایید", EMsgBoxType.alert, "");
+                    return false;
+                }
 
 
             if (FormMode == eFromMode.Add)

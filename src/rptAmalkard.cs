@@ -87,7 +87,7 @@ namespace BuyDept
             qryDeptsTableAdapter.Fill(buyDeptDataSet.qryDepts);
             qryTashilatTableAdapter.Fill(buyDeptDataSet.qryTashilat);
 
-            txtSumReceivedDept.Text = this.SumReceivedDept().ToString("###,###");
+            txtSumReceivedDept.Text = this.SumReceivedDept().ToString("#,##0");
             RaseTashilat();
             //محاسبه جمع مانده بدهی ها
             decimal remainMaster = 0, remainProfit = 0, remainFine = 0;
@@ -113,17 +113,17 @@ namespace BuyDept
                     MessageBox.Show(Ex.ToString());
                 }
             }
-            txtRemainMaster.Text = remainMaster.ToString("###,###");
-            txtRemainProfit.Text = remainProfit.ToString("###,###");
-            txtRemainFine.Text = remainFine.ToString("###,###");
+            txtRemainMaster.Text = remainMaster.ToString("#,##0");
+            txtRemainProfit.Text = remainProfit.ToString("#,##0");
+            txtRemainFine.Text = remainFine.ToString("#,##0");
 
             //روتین محاسبه بدهی و بازپرداخت
-            txtSumRemain.Text = (remainMaster + remainProfit + remainFine).ToString("###,###");
-            txtRefundMaster.Text = refundMaster.ToString("###,###");
-            txtRefundProfit.Text = refundProfit.ToString("###,###");
-            txtRefundFine.Text = refundFine.ToString("###,###");
-            txtSumRefund.Text = (refundMaster + refundProfit + refundFine).ToString("###,###");
-            txtNesbateSoodBeAsl.Text = ((float)((decimal.Parse(txtRefundProfit.Text) / decimal.Parse(txtRefundMaster.Text)) * 100)).ToString("##.##");
+            txtSumRemain.Text = (remainMaster + remainProfit + remainFine).ToString("#,##0");
+            txtRefundMaster.Text = refundMaster.ToString("#,##0");
+            txtRefundProfit.Text = refundProfit.ToString("#,##0");
+            txtRefundFine.Text = refundFine.ToString("#,##0");
+            txtSumRefund.Text = (refundMaster + refundProfit + refundFine).ToString("#,##0");
+            txtNesbateSoodBeAsl.Text = ((float)Percent(decimal.Parse(txtRefundProfit.Text), decimal.Parse(txtRefundMaster.Text))).ToString("0.##");
 
 
             //روتین محاسبه چک برگشتی
@@ -140,7 +140,7 @@ namespace BuyDept
             {
                 sumCheqAll = (decimal) qryChequesTableAdapter.SumAll();
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
                 
             }
@@ -149,7 +149,7 @@ namespace BuyDept
                 backCheqCount = (int) qryChequesTableAdapter.CountCheq(3);
                 sumBackCheqCost = (decimal) qryChequesTableAdapter.SumBackCheq();
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
             }
             decimal sumBakCheq_tas = 0;
@@ -159,21 +159,21 @@ namespace BuyDept
 
                 sumBakCheq_tas = (decimal)qryChequesTableAdapter.SumBakCheq_tas();
             }
-            catch (Exception ex)
+            catch (InvalidOperationException ex)
             { }
             try
             {
 
                 sumBakCheq_noTas = (decimal)qryChequesTableAdapter.SumBakCheq_noTas();
             }
-            catch (Exception ex)
+            catch (InvalidOperationException ex)
             { }
             //روتین محاسبه چکهای وصول شده
             try
             {
                 vosoolChqCount = (int)qryChequesTableAdapter.CountCheq(2);
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
                 
             }
@@ -183,7 +183,7 @@ namespace BuyDept
                 chqAllCount = (int)qryChequesTableAdapter.CountCheqAll();
             
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
             }
             //روتین تعداد چکهای امانی
@@ -192,7 +192,7 @@ namespace BuyDept
                 chqAmani = (int)qryChequesTableAdapter.CountCheqAmani();
 
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
             }
             //روتین تعداد چکهای ملکی
@@ -201,92 +201,92 @@ namespace BuyDept
                 chqMelki = (int)qryChequesTableAdapter.CountCheqMelki();
 
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             {
             }
             decimal sumCheqCostVosool = 0;
             try
             {
-                sumCheqCostVosool = (decimal)qryChequesTableAdapter.SumCheqCost(2);
+                sumCheqCostVosool = qryChequesTableAdapter.SumCheqCost(2).GetValueOrDefault();
 
             }
             catch (Exception Ex)
             {
                 MessageBox.Show(Ex.ToString());
             }
-            txtCountBakCheq.Text = backCheqCount.ToString("###,###");
-            txtSumCheqBak.Text = sumBackCheqCost.ToString("###,###");
-            txtSumCheqBak__notas.Text = sumBakCheq_noTas.ToString("###,###");
-            txtSumCheqBak__tas.Text = sumBakCheq_tas.ToString("###,###");
-            txtCountVosoolCheq.Text = vosoolChqCount.ToString("###,###");
-            float nesbateBargashtVosool = (float)(sumBackCheqCost / sumCheqCostVosool) * 100;
-            float nesbateBargashtKol = (float)(sumBackCheqCost / sumCheqAll) * 100;
-            txtNesbateBargashtVosool.Text = nesbateBargashtVosool.ToString("###,###.##");
-            txtNesbateBargashtKol.Text = nesbateBargashtKol.ToString("###,###.##");
-            txtSumCheqCostVosool.Text = sumCheqCostVosool.ToString("###,###");
+            txtCountBakCheq.Text = backCheqCount.ToString("#,##0");
+            txtSumCheqBak.Text = sumBackCheqCost.ToString("#,##0");
+            txtSumCheqBak__notas.Text = sumBakCheq_noTas.ToString("#,##0");
+            txtSumCheqBak__tas.Text = sumBakCheq_tas.ToString("#,##0");
+            txtCountVosoolCheq.Text = vosoolChqCount.ToString("#,##0");
+            float nesbateBargashtVosool = (float)Percent(sumBackCheqCost, sumCheqCostVosool);
+            float nesbateBargashtKol = (float)Percent(sumBackCheqCost, sumCheqAll);
+            txtNesbateBargashtVosool.Text = nesbateBargashtVosool.ToString("#,##0.##");
+            txtNesbateBargashtKol.Text = nesbateBargashtKol.ToString("#,##0.##");
+            txtSumCheqCostVosool.Text = sumCheqCostVosool.ToString("#,##0");
 
             //درگیر و آزاد
             decimal costChqDargir = ChqDargirCalc(today);
             decimal costChqNoDargir = ChqNoDargirCalc(today);
-            txtSumCheqDargir.Text = costChqDargir.ToString("###,###");
-            txtSumCheqNoDargir.Text = costChqNoDargir.ToString("###,###");
+            txtSumCheqDargir.Text = costChqDargir.ToString("#,##0");
+            txtSumCheqNoDargir.Text = costChqNoDargir.ToString("#,##0");
 
 
 
             //روتین چکهای ملکی و امانی
             //روتین جمع چک در گردش
-            txtSumAsnadMojood.Text = (costChqDargir + costChqNoDargir).ToString("###,###");
+            txtSumAsnadMojood.Text = (costChqDargir + costChqNoDargir).ToString("#,##0");
             //روتین تعداد چک در گردش
-            txtAsnadCount.Text = this.ChqCountCalc().ToString("###,###");
+            txtAsnadCount.Text = this.ChqCountCalc().ToString("#,##0");
             //جمع کل 
-            txtSumAsnadAll.Text = (qryChequesTableAdapter.SumAll().Value).ToString("###,###");
+            txtSumAsnadAll.Text = (qryChequesTableAdapter.SumAll().GetValueOrDefault()).ToString("#,##0");
             //جمع امانی
-            txtSumAmani.Text = (qryChequesTableAdapter.SumCheqAmani().Value).ToString("###,###");
+            txtSumAmani.Text = (qryChequesTableAdapter.SumCheqAmani().GetValueOrDefault()).ToString("#,##0");
             //جمع ملکی
-            txtSumMelki.Text = (qryChequesTableAdapter.SumCheqMelki().Value).ToString("###,###");
+            txtSumMelki.Text = (qryChequesTableAdapter.SumCheqMelki().GetValueOrDefault()).ToString("#,##0");
 
-            txtSubMelkiBedehi.Text = (decimal.Parse(txtSumMelki.Text) - decimal.Parse(txtSumRemain.Text)).ToString("###,###");
-            txtNesbateMelkiBedehi.Text = ((decimal.Parse(txtSumMelki.Text) / decimal.Parse(txtSumRemain.Text))*100).ToString("##.##");
+            txtSubMelkiBedehi.Text = (decimal.Parse(txtSumMelki.Text) - decimal.Parse(txtSumRemain.Text)).ToString("#,##0");
+            txtNesbateMelkiBedehi.Text = Percent(decimal.Parse(txtSumMelki.Text), decimal.Parse(txtSumRemain.Text)).ToString("0.##");
           
 
-            txtSubAmaniBedehi.Text = (decimal.Parse(txtSumAmani.Text) - decimal.Parse(txtSumRemain.Text)).ToString("###,###");
+            txtSubAmaniBedehi.Text = (decimal.Parse(txtSumAmani.Text) - decimal.Parse(txtSumRemain.Text)).ToString("#,##0");
 
-            txtSubKolBedehi.Text = (decimal.Parse(txtSumAsnadMojood.Text) - decimal.Parse(txtSumRemain.Text)).ToString("###,###");            
+            txtSubKolBedehi.Text = (decimal.Parse(txtSumAsnadMojood.Text) - decimal.Parse(txtSumRemain.Text)).ToString("#,##0");            
 
-            txtNesbateAmaniBedehi.Text = ((decimal.Parse(txtSumAmani.Text) / decimal.Parse(txtSumRemain.Text)) * 100).ToString("##.##");
+            txtNesbateAmaniBedehi.Text = Percent(decimal.Parse(txtSumAmani.Text), decimal.Parse(txtSumRemain.Text)).ToString("0.##");
 
-            txtMandeEtebar1.Text = (mosavab-decimal.Parse(txtRemainMaster.Text)).ToString("###,###");
-            txtMandeEtebar2.Text = (mosavab - decimal.Parse(txtSumRemain.Text)).ToString("###,###");
+            txtMandeEtebar1.Text = (mosavab-decimal.Parse(txtRemainMaster.Text)).ToString("#,##0");
+            txtMandeEtebar2.Text = (mosavab - decimal.Parse(txtSumRemain.Text)).ToString("#,##0");
             
-            txtNesbateAmaniBeMelki.Text = ((decimal.Parse(txtSumAmani.Text) / decimal.Parse(txtSumMelki.Text)) * 100).ToString("##.##");
-            txtNesbateAmaniBeKol.Text = ((decimal.Parse(txtSumAmani.Text) / (decimal.Parse(txtSumMelki.Text) + decimal.Parse(txtSumAmani.Text))) * 100).ToString("##.##");
-            txtNesbateMelkiBeKol.Text = ((decimal.Parse(txtSumMelki.Text) / (decimal.Parse(txtSumMelki.Text) + decimal.Parse(txtSumAmani.Text))) * 100).ToString("##.##");
+            txtNesbateAmaniBeMelki.Text = Percent(decimal.Parse(txtSumAmani.Text), decimal.Parse(txtSumMelki.Text)).ToString("0.##");
+            txtNesbateAmaniBeKol.Text = Percent(decimal.Parse(txtSumAmani.Text), decimal.Parse(txtSumMelki.Text) + decimal.Parse(txtSumAmani.Text)).ToString("0.##");
+            txtNesbateMelkiBeKol.Text = Percent(decimal.Parse(txtSumMelki.Text), decimal.Parse(txtSumMelki.Text) + decimal.Parse(txtSumAmani.Text)).ToString("0.##");
 
             
 
-            txtCountVosoolCheq.Text = vosoolChqCount.ToString("###,###");
-            txtSumCheqCostVosool.Text = sumCheqCostVosool.ToString("###,###");
+            txtCountVosoolCheq.Text = vosoolChqCount.ToString("#,##0");
+            txtSumCheqCostVosool.Text = sumCheqCostVosool.ToString("#,##0");
 
-            txtSumBazPardakht.Text = (decimal.Parse(txtSumRemain.Text) + decimal.Parse(txtSumRefund.Text)).ToString("###,###");
+            txtSumBazPardakht.Text = (decimal.Parse(txtSumRemain.Text) + decimal.Parse(txtSumRefund.Text)).ToString("#,##0");
             txtJameKoleDaryafti.Text = txtSumReceivedDept.Text;
-            txtMandeEzafePardakht.Text = (decimal.Parse(txtSumBazPardakht.Text) - decimal.Parse(txtSumReceivedDept.Text)).ToString("###,###");
+            txtMandeEzafePardakht.Text = (decimal.Parse(txtSumBazPardakht.Text) - decimal.Parse(txtSumReceivedDept.Text)).ToString("#,##0");
             try
             {
-                txtNesbateSoodBedehi.Text = ((decimal.Parse(txtMandeEzafePardakht.Text) / decimal.Parse(txtSumBazPardakht.Text)) * 100).ToString("##.##");
+                txtNesbateSoodBedehi.Text = Percent(decimal.Parse(txtMandeEzafePardakht.Text), decimal.Parse(txtSumBazPardakht.Text)).ToString("0.##");
             }
             catch (Exception Ex) { }
 
             try
             {
-                txtCheqPayCount.Text =((decimal) tblChequePayTableAdapter.countDarjaryaneVosool().Value).ToString("###,###");
+                txtCheqPayCount.Text =((decimal) tblChequePayTableAdapter.countDarjaryaneVosool().Value).ToString("#,##0");
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             { }
             try
             {
-                txtCheqPayCost.Text = tblChequePayTableAdapter.sumDarjaryaneVosool().Value.ToString("###,###");
+                txtCheqPayCost.Text = tblChequePayTableAdapter.sumDarjaryaneVosool().GetValueOrDefault().ToString("#,##0");
             }
-            catch (Exception Ex)
+            catch (InvalidOperationException Ex)
             { }
             
         }
@@ -304,6 +304,7 @@ namespace BuyDept
         #region فراخوانی گزارش
         private void btnReport_Click(object sender, EventArgs e)
         {
+            if (txtSumRemain.Text == "") calcReport();
             StiReport report = (StiReport)rptAmalkard1.Clone();
            
             string v1 = "";
@@ -466,7 +467,7 @@ namespace BuyDept
             v1 += "  " + txtNesbateAmaniBedehi.Text + "\n";
 
             title1 += "درصد کل اسناد به مانده بدهی \n";
-            v1 += "  " + (decimal.Parse(txtNesbateMelkiBedehi.Text) + decimal.Parse(txtNesbateAmaniBedehi.Text)).ToString("##.##") + "\n";
+            v1 += "  " + (decimal.Parse(txtNesbateMelkiBedehi.Text) + decimal.Parse(txtNesbateAmaniBedehi.Text)).ToString("0.##") + "\n";
 
             title1 += "درصد چکهای امانی به ملکی \n";
             v1 += "  " + txtNesbateAmaniBeMelki.Text + "\n";
@@ -506,13 +507,19 @@ namespace BuyDept
             report.Show(); 
         }
 
+        /// <summary>part as a percentage of whole, or 0 when whole is 0.</summary>
+        static decimal Percent(decimal part, decimal whole)
+        {
+            return whole == 0 ? 0 : part / whole * 100;
+        }
+
         public decimal SumReceivedDept()
         {
             try
             {
                 return tblTashilatTableAdapter.SumTashilat().Value;
             }
-            catch (Exception e)
+            catch (InvalidOperationException e)
             {
                 return 0;
             }
@@ -534,12 +541,13 @@ namespace BuyDept
                     sumxd = sumxd + ((decimal)z.Days * c);
                     sumx = sumx + c;
                 }
-                return (float) (sumxd / sumx);
+                return sumx == 0 ? 0 : (float) (sumxd / sumx);
             }
         #endregion
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            if (txtSumRemain.Text == "") calcReport();
 
             StiReport report = (StiReport)rptAmalkard2.Clone();
 
@@ -675,6 +683,7 @@ namespace BuyDept
 
         private void btnReport3_Click(object sender, EventArgs e)
         {
+            if (txtSumRemain.Text == "") calcReport();
             Reports.rptAmalkard3 rpt = new BuyDept.Reports.rptAmalkard3();
             rpt.V1 = txtSumReceivedDept.Text;
             rpt.V2 = txtSumRefund.Text;
@@ -742,7 +751,7 @@ namespace BuyDept
             else
                 rpt.T16.Brush = new StiSolidBrush(Color.Green);
             decimal cal2=(decimal.Parse(txtNesbateMelkiBedehi.Text) + decimal.Parse(txtNesbateAmaniBedehi.Text));
-            rpt.V17 = cal2.ToString("##.##");
+            rpt.V17 = cal2.ToString("0.##");
             if (double.Parse(rpt.V17) < 150)
                 rpt.T17.Brush = new StiSolidBrush(Color.Red);
             else
@@ -762,6 +771,7 @@ namespace BuyDept
 
         private void btnTarazname_Click(object sender, EventArgs e)
         {
+            if (txtSumRemain.Text == "") calcReport();
             StiReport report = (StiReport)rptTarazName.Clone();
 
             report.Compile();

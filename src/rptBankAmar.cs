@@ -524,7 +524,7 @@ namespace BuyDept
             if (txtCheqDate2.Text.Replace("/", "").Trim() != "")
                 dt2 = txtCheqDate2.Text;
             int accID = 0;
-            if (cmbAcc.Text != "")
+            if (cmbAcc.Text != "" && cmbAcc.SelectedValue != null)
                 accID = (int)cmbAcc.SelectedValue;
             qryBankAmarTableAdapter.Fill(this.buyDeptDataSet.qryBankAmar);
             DataRow dr;
@@ -555,7 +555,7 @@ namespace BuyDept
                     else
                         dr["ChqCount"] = qryBankAmarTableAdapter.CountChq2(id, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["ChqCount"] = 0;
                 }
@@ -566,7 +566,7 @@ namespace BuyDept
                     else
                         dr["ChqCost"] = qryBankAmarTableAdapter.CostCheq2(id, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["ChqCost"] = 0;
                 }
@@ -578,7 +578,7 @@ namespace BuyDept
                     else
                         dr["BargashtCount"] = qryBankAmarTableAdapter.CountChqStatus2(id, 3, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["BargashtCount"] = 0;
                 }
@@ -589,7 +589,7 @@ namespace BuyDept
                     else
                         dr["BargashtCost"] = qryBankAmarTableAdapter.CostChqStatus2(id, 3, dt1, dt2, accID);         
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["BargashtCost"] = 0;
                 }
@@ -601,7 +601,7 @@ namespace BuyDept
                     else
                         dr["VosoolCount"] = qryBankAmarTableAdapter.CountChqStatus2(id, 2, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["VosoolCount"] = 0;
                 }
@@ -612,7 +612,7 @@ namespace BuyDept
                     else
                         dr["VosoolCost"] = qryBankAmarTableAdapter.CostChqStatus2(id, 2, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["VosoolCost"] = 0;
                 }
@@ -624,7 +624,7 @@ namespace BuyDept
                     else
                         dr["JariCount"] = qryBankAmarTableAdapter.CountChqStatus2(id, 1, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["JariCount"] = 0;
                 }
@@ -635,7 +635,7 @@ namespace BuyDept
                     else
                         dr["JariCost"] = qryBankAmarTableAdapter.CostChqStatus2(id, 1, dt1, dt2, accID);
                 }
-                catch (Exception ex)
+                catch (ArgumentException ex)
                 {
                     dr["JariCost"] = 0;
                 }

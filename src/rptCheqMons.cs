@@ -100,7 +100,7 @@ namespace BuyDept
                 d2 = txtCheqDate2.Text;
 
             int acc = 0;
-            if (cmbAcc.Text != "")
+            if (cmbAcc.Text != "" && cmbAcc.SelectedValue != null)
                 acc = (int)cmbAcc.SelectedValue;
             
             decimal tb = 0;
@@ -111,7 +111,7 @@ namespace BuyDept
                 else
                     tb = (decimal)rptChqMonsTableAdapter.GetSumBak_Rem2(d1, d2, acc);
             }
-            catch (Exception)
+            catch (InvalidOperationException)
             {
             }
 
@@ -123,7 +123,7 @@ namespace BuyDept
                 else
                     tb2 = (decimal)rptChqMonsTableAdapter.GetSumBakCheqs2(d1, d2, acc);
             }
-            catch (Exception)
+            catch (InvalidOperationException)
             {
             }
 
@@ -132,7 +132,7 @@ namespace BuyDept
             {
                 all = (decimal)rptChqMonsTableAdapter.GetSumAll();
             }
-            catch (Exception)
+            catch (InvalidOperationException)
             {
             }
 
@@ -144,7 +144,7 @@ namespace BuyDept
                 else
                     amani = (decimal)rptChqMonsTableAdapter.GetSumAmani2(d1, d2, acc);
             }
-            catch (Exception)
+            catch (InvalidOperationException)
             {
             }
 
@@ -156,7 +156,7 @@ namespace BuyDept
                 else
                     barat = (decimal)rptChqMonsTableAdapter.GetSumBarat2(d1, d2, acc);
             }
-            catch (Exception)
+            catch (InvalidOperationException)
             {
             }
 
@@ -188,12 +188,12 @@ namespace BuyDept
                             else
                                 costs = (decimal)rptChqMonsTableAdapter.GetSumMon2(d1, d2, mon,acc);
                         }
-                        catch (Exception)
+                        catch (InvalidOperationException)
                         {
                         }
                         row["Cost"] = costs;
                     }
-                    catch (Exception)
+                    catch (InvalidOperationException)
                     {
                     }
                 }

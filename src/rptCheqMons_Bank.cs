@@ -108,13 +108,13 @@ namespace BuyDept
                                 cv = rptChqMonsTableAdapter.GetSumMon(d1, d2, m).Value;
                             else cv = rptChqMonsTableAdapter.GetSumMon2(d1, d2, m,au).Value;
                         }
-                        catch (Exception error) { cv = 0; }
+                        catch (InvalidOperationException error) { cv = 0; }
                         
                         try
                         {
                             cv_p = rptChqMonsTableAdapter.GetSumMon_Pay(d1, d2, m).Value;
                         }
-                        catch (Exception error) { cv_p = 0; }
+                        catch (InvalidOperationException error) { cv_p = 0; }
 
                         try
                         {
@@ -123,13 +123,13 @@ namespace BuyDept
                             else
                                 av = rptChqMonsTableAdapter.GetSumMonAmani2(d1, d2, m,au).Value;
                         }
-                        catch (Exception error) { av = 0; }
+                        catch (InvalidOperationException error) { av = 0; }
 
                         try
                         {
                             av_p = rptChqMonsTableAdapter.GetSumMonAmani_Pay(d1, d2, m).Value;
                         }
-                        catch (Exception error) { av_p = 0; }
+                        catch (InvalidOperationException error) { av_p = 0; }
 
                         try
                         {
@@ -138,13 +138,13 @@ namespace BuyDept
                             else
                                 mv = rptChqMonsTableAdapter.GetSumMonMelki2(d1, d2, m,au).Value;
                         }
-                        catch (Exception error) { mv = 0; }
+                        catch (InvalidOperationException error) { mv = 0; }
 
                         try
                         {
                             mv_p = rptChqMonsTableAdapter.GetSumMonMelki_Pay(d1, d2, m).Value;
                         }
-                        catch (Exception error) { mv_p = 0; }
+                        catch (InvalidOperationException error) { mv_p = 0; }
 
                         dr["Cost"] = cv;
                         dr["Amani"] = av;

@@ -70,7 +70,7 @@ namespace BuyDept
                     else
                         SumPay = tblChequePayTableAdapter.SumCheqPay2(PerDate,cmbCheqType.Text).Value;
                 }
-                catch(Exception ex) { }
+                catch(InvalidOperationException ex) { }
                 try
                 {
                     if (cmbCheqType.Text.Trim().Equals(""))
@@ -78,7 +78,7 @@ namespace BuyDept
                     else
                         SumPay_mande = tblChequePayTableAdapter.SumCheqPay2_mande(PerDate, cmbCheqType.Text).Value;
                 }
-                catch (Exception ex) { }
+                catch (InvalidOperationException ex) { }
 
                 try
                 {
@@ -87,7 +87,7 @@ namespace BuyDept
                     else
                         SumGet = qryChequesTableAdapter.SumCheqDay2(PerDate,cmbCheqType.Text).Value;
                 }
-                catch (Exception ex) { }
+                catch (InvalidOperationException ex) { }
                 try
                 {
                     if (cmbCheqType.Text.Trim().Equals(""))
@@ -95,7 +95,7 @@ namespace BuyDept
                     else
                         SumGet_mande = qryChequesTableAdapter.sumCheqDay2_mande(PerDate,cmbCheqType.Text).Value;
                 }
-                catch (Exception ex) { }
+                catch (InvalidOperationException ex) { }
                 try
                 {
                     if (cmbCheqType.Text.Trim().Equals(""))
@@ -103,7 +103,7 @@ namespace BuyDept
                     else
                         CountPay = tblChequePayTableAdapter.CountCheqPay2(PerDate,cmbCheqType.Text).Value;
                 }
-                catch (Exception ex) { }
+                catch (InvalidOperationException ex) { }
                 try
                 {
                     if (cmbCheqType.Text.Trim().Equals(""))
@@ -112,7 +112,7 @@ namespace BuyDept
                         CountGet = qryChequesTableAdapter.CountCheqDay2(PerDate,cmbCheqType.Text).Value;
 
                 }
-                catch (Exception ex) { }
+                catch (InvalidOperationException ex) { }
 
                 // The arguments follow AddtblDaysRow's parameter order, which differs from the
                 // grid's column order; the grid finds each value by its column name.

@@ -423,8 +423,8 @@ namespace BuyDept
                         else iD = dr["ID"].ToString();
                         // If a sum has no value, reading .Value throws and the amount stays 0, so
                         // a month with no cheques shows zero.
-                        try { Get = rptChqMonsTableAdapter.GetSumMon(date1, date2, iD).Value; } catch (Exception) { }
-                        try { Pay = rptChqMonsTableAdapter.GetSumMon_Pay(date1, date2, iD).Value; } catch (Exception) { }
+                        try { Get = rptChqMonsTableAdapter.GetSumMon(date1, date2, iD).Value; } catch (InvalidOperationException) { }
+                        try { Pay = rptChqMonsTableAdapter.GetSumMon_Pay(date1, date2, iD).Value; } catch (InvalidOperationException) { }
 
                         dr["Get"] = Get;
                         dr["Pay"] = Pay;

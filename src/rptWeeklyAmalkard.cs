@@ -85,11 +85,11 @@ namespace BuyDept
                         string fdate2 = Calendar.ToPersianDate(date.AddDays(6));
                         try
                         {
-                            // If either sum throws an exception, that total stays at 0 for the
-                            // week.
+                            // If either sum has no value, .Value throws and that total stays at 0
+                            // for the week.
                             cost = qryChequesTableAdapter.SumWeelky(fdate1, fdate2).Value;
                         }
-                        catch (Exception exception)
+                        catch (InvalidOperationException exception)
                         {
                             er = exception;
                         }
@@ -98,7 +98,7 @@ namespace BuyDept
                         {
                             bed = tblChequePayTableAdapter.SumCheqPayWeekly(fdate1, fdate2).Value;
                         }
-                        catch (Exception exception)
+                        catch (InvalidOperationException exception)
                         {
                             er = exception;
                         }
@@ -115,7 +115,7 @@ namespace BuyDept
                         {
                             cost = qryChequesTableAdapter.SumWeelky(fdate1, fdate2).Value;
                         }
-                        catch (Exception exception)
+                        catch (InvalidOperationException exception)
                         {
                             er = exception;
                         }
@@ -124,7 +124,7 @@ namespace BuyDept
                         {
                             bed = tblChequePayTableAdapter.SumCheqPayWeekly(fdate1, fdate2).Value;
                         }
-                        catch (Exception exception)
+                        catch (InvalidOperationException exception)
                         {
                             er = exception;
                         }

@@ -85,35 +85,36 @@ namespace BuyDept
                             // sum at 0, as with the three queries below.
                             sumCheq = qryChequesTableAdapter.SumWeelky(str, str2).Value;
                         }
-                        catch (Exception ex)
+                        catch (InvalidOperationException ex)
                         { 
                         }
                         try
                         {
                             sumTempGet = tblGetPayTempTableAdapter.sumWeeklyGet(str, str2).Value;
                         }
-                        catch (Exception ex)
+                        catch (InvalidOperationException ex)
                         { }
                         try
                         {
                             sumTempPay = tblGetPayTempTableAdapter.sumWeeklyPay(str, str2).Value;
                         }
-                        catch (Exception ex)
+                        catch (InvalidOperationException ex)
                         { }
                         try
                         {
                             sumCheqPay = tblChequePayTableAdapter.SumCheqPayWeekly(str, str2).Value;
                         }
-                        catch (Exception ex)
+                        catch (InvalidOperationException ex)
                         { }
 
                         // The arguments are positional, so their order must match the order of the
                         // typed row method.
                         buyDeptDataSet.tblAmalkardPardakht.AddtblAmalkardPardakhtRow(
-                                            str, str2, mandeBank, sumTempGet, mojoodMandeh,
+                                            str, str2, mandeBank, sumTempGet, mojoodMandeh + sumTempGet,
                                              sumCheq, sumCheqPay, sumTempPay,
-                                           mojoodMandeh - sumCheqPay - sumTempPay);
-                        // The carried balance feeds the next week's Mojoodi argument.
+                                           mojoodMandeh + sumTempGet - sumCheqPay - sumTempPay);
+                        // The carried balance plus the week's provisional receipts is the next
+                        // week's Mojoodi, as in the first week.
                         mojoodMandeh = sumCheq + mojoodMandeh + sumTempGet - sumCheqPay - sumTempPay;
                         // The next week's row therefore receives this week's cheque receipts in
                         // the slot that first held the opening balance.
@@ -128,23 +129,23 @@ namespace BuyDept
                         {
                             sumCheq = qryChequesTableAdapter.SumWeelky(str, str2).Value;
                         }
-                        catch (Exception ex)
+                        catch (InvalidOperationException ex)
                         { }
                         try
                         {
                             sumTempGet = tblGetPayTempTableAdapter.sumWeeklyGet(str, str2).Value;
                         }
-                        catch (Exception ex) { }
+                        catch (InvalidOperationException ex) { }
                         try
                         {
                             sumTempPay = tblGetPayTempTableAdapter.sumWeeklyPay(str, str2).Value;
                         }
-                        catch (Exception ex) { }
+                        catch (InvalidOperationException ex) { }
                         try
                         {
                             sumCheqPay = tblChequePayTableAdapter.SumCheqPayWeekly(str, str2).Value;
                         }
-                        catch (Exception ex) { }
+                        catch (InvalidOperationException ex) { }
                         // Example: opening 1000 and provisional receipts 200 give 1200. With
                         // payments of 100 and 50 the row's last value is 1050, and with cheque
                         // receipts of 300 the next line carries 300 + 1200 - 100 - 50 = 1350,

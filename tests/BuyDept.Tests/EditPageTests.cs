@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Components.Classes;
 using Components.Forms;
@@ -59,20 +60,49 @@ namespace BuyDept.Tests
                 db.Exec("INSERT INTO tblCheques (CheqNo, CheqSerial, CheqStatus, Barat) VALUES ('9001', 'B', 1, 0)");
 
                 var owner = ui.OwnerPage();
-                foreach (string[] refused in new[] { new[] { "9002", "3", "txtBranchNo" }, new[] { "9001", "3", "" }, new[] { "9003", "-1", "" } })
+                foreach (string[] refused in new[] { new[] { "9002", "3", "txtBranchNo", "" }, new[] { "9001", "3", "", "" }, new[] { "9003", "-1", "", "" },
+                    new[] { "9004", "3", "txtBehindNo", "44ب" }, new[] { "9005", "3", "cmbAssignor", "ناشناس" } })
                 {
                     var page = NewCheque(ui, owner, refused[0], InDays(int.Parse(refused[1])));
                     if (refused[2] != "")
-                        Ui.Set(page, refused[2], "");
+                        Ui.Set(page, refused[2], refused[3]);
                     Ui.Click(page, "btnSave");
                     Assert.False(page.IsDisposed);
                     Ui.Click(page, "btnClose");
                 }
                 Assert.Equal(1L, db.Exec("SELECT COUNT(*) FROM tblCheques"));
-                Assert.Equal(3, ui.Messages.Count);
+                Assert.Equal(5, ui.Messages.Count);
                 Assert.Contains("کد شعبه", ui.Messages[0]);
                 Assert.Contains("تکراری", ui.Messages[1]);
                 Assert.Contains("قبل از تاریخ امروز", ui.Messages[2]);
+                Assert.Contains("شماره پیگیری", ui.Messages[3]);
+                Assert.Contains("واگذارکننده", ui.Messages[4]);
+            }
+        }
+
+        [Fact]
+        public void AnAmountWrittenInWordsIsRefusedOnThePaidChequeDebtAndBalanceSheetPages()
+        {
+            using (var db = new TestDatabase())
+            using (var ui = new Ui())
+            {
+                var owner = ui.OwnerPage();
+                var paid = new frmChequePay_Edit { FormMode = eFromMode.Add };
+                paid.Show("چک پرداختی جدید", owner);
+                Ui.Set(paid, "txtCheqDate", "1404/05/06");
+                var debt = new frmDept_Edit { FormMode = eFromMode.Insert };
+                debt.Show("رویداد جدید", owner);
+                Ui.Set(debt, "txtDate", "1404/02/01");
+                var balance = new frmTarazReg_Edit { FormMode = eFromMode.Add };
+                balance.Show("تراز جدید", owner);
+                foreach (myGenericFrom page in new myGenericFrom[] { paid, debt, balance })
+                {
+                    Ui.Set(page, page == paid ? "txtCost" : page == debt ? "txtRemainProfit" : "txtBedehi", "صد");
+                    Ui.Click(page, "btnSave");
+                    Assert.False(page.IsDisposed);
+                }
+                Assert.Equal(new[] { true, true, true }, ui.Messages.Select(m => m.Contains("مبلغ")));
+                Assert.Equal(0L, db.Exec("SELECT (SELECT COUNT(*) FROM tblChequePay) + (SELECT COUNT(*) FROM tblDepts) + (SELECT COUNT(*) FROM tblTarazReg)"));
             }
         }
 

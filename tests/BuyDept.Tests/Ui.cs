@@ -52,8 +52,12 @@ namespace BuyDept.Tests
             return (T)page.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
         }
 
+        /// <summary>Types a text into a box; typed over a list box, it leaves no item chosen, as Windows' own list box does.</summary>
         public static void Set(object page, string field, string text)
         {
+            var list = Get<Control>(page, field) as ComboBox;
+            if (list != null)
+                list.SelectedIndex = -1;
             Get<Control>(page, field).Text = text;
         }
 
