@@ -14,7 +14,7 @@ namespace BuyDept.Reports
 {
     public partial class rptAmalkard3 : Stimulsoft.Report.StiReport
     {
-		public void InitializeComponent2() 
+		public void ConfigureComponents() 
 		{
 			this.StyleRed_50__Header1.AllowUseBorderSidesFromLocation = true;
 			this.StyleRed_50__Header1.CollectionName = "Red 50%";

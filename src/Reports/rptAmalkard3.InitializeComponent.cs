@@ -1,6 +1,6 @@
 // The head of rptAmalkard3's generated designer code, missing from the source: it constructs
-// what InitializeComponent2 (rptAmalkard3.2.cs, the tail) configures and places, and wires each
-// text to its GetValue handler. Only what the fields and the tail name is written here: the
+// what ConfigureComponents (rptAmalkard3.ConfigureComponents.cs, the tail) configures and
+// places, and wires each text to its GetValue handler. Only what the fields and the tail name is written here: the
 // layout (positions, fonts, borders of the texts) was not kept and is not invented.
 namespace BuyDept.Reports
 {
@@ -279,7 +279,7 @@ namespace BuyDept.Reports
             this.StyleRed_50__Group_Footer1 = new Stimulsoft.Report.StiStyle();
             this.Item65 = new Stimulsoft.Report.StiStyleCondition();
             this.StyleRed_50__Header1 = new Stimulsoft.Report.StiStyle();
-            this.InitializeComponent2();
+            this.ConfigureComponents();
         }
     }
 }
