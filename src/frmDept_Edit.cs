@@ -106,9 +106,9 @@ namespace BuyDept
 
         private void btnEditCheques_Click(object sender, EventArgs e)
         {
-            frmDeptCheques frmReturnedCheque = new frmDeptCheques();
-            frmReturnedCheque.eventID = ID;
-            frmReturnedCheque.Show(this.OwnerForm , this , "vosool" , this.txtDate.Text);
+            frmDeptCheques frmCollectedCheque = new frmDeptCheques();
+            frmCollectedCheque.eventID = ID;
+            frmCollectedCheque.Show(this.OwnerForm , this , "vosool" , this.txtDate.Text);
         }
 
         private void btnEditChequesBak_Click(object sender, EventArgs e)

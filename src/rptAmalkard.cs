@@ -527,7 +527,7 @@ namespace BuyDept
             public float RaseTashilat()
             {
             
-               decimal sumxd = 0,xd=0;
+               decimal sumxd = 0;
                decimal sumx = 0, c = 0;
            
                 foreach (System.Data.DataRow rowh in this.buyDeptDataSet.qryTashilat.Rows)
@@ -538,7 +538,7 @@ namespace BuyDept
                     TimeSpan z;
                     z = DateTime.Now - x;
                     c = (decimal)rowh["Cost"];
-                    sumxd = sumxd + ((decimal)z.Days * c);
+                    sumxd = sumxd + (z.Days * c);
                     sumx = sumx + c;
                 }
                 return sumx == 0 ? 0 : (float) (sumxd / sumx);

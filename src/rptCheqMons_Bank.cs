@@ -78,7 +78,6 @@ namespace BuyDept
         {
             tblMonsTableAdapter.Fill(this.buyDeptDataSet.tblMons);
             
-            string ToDate = Components.Classes.Calendar.PersianNow();
             string d1 = "1300/01/01";
             string d2 = "1500/01/01";
             if (txtCheqDate1.Text.Replace("/", "").Trim() != "") d1 = txtCheqDate1.Text;

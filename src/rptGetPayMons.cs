@@ -390,7 +390,6 @@ namespace BuyDept
             // With ClearBeforeFill set, refilling throws away the last run's values, so a second
             // Calc starts from the fresh rows.
             tblMonsPayGetTableAdapter.Fill(buyDeptDataSet.tblMonsPayGet);
-            string Now = Components.Classes.Calendar.PersianNow();
             // Wide default bounds stand in for an empty date box. A masked box that holds only its
             // slashes counts as empty, which leaves that side of the range open.
             string date1 = "1300/01/01"; 

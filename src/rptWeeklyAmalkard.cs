@@ -36,17 +36,15 @@ namespace BuyDept
         {
             buyDeptDataSet.tblAmalkardPardakht.Clear();
 
-            decimal preCost = new decimal(0);
-            Exception er;
+            decimal preCost = 0;
             try
             {
                 // An empty or unparsable balance leaves preCost at 0, and the calculation still
                 // runs.
                 preCost = decimal.Parse(txtMandeBank.Text);
             }
-            catch (Exception exx)
+            catch (Exception)
             {
-                er = exx;
             }
     
             // Slashes are removed before the test, so a box holding only the mask's separators
@@ -75,11 +73,11 @@ namespace BuyDept
                     decimal cost = 0;
                     decimal bed = 0;
 
-                    int day = (int)date.DayOfWeek;
+                    DayOfWeek day = date.DayOfWeek;
                     // DayOfWeek 6 is Saturday. This block must stay above the !first block,
                     // because that block sets first to true; if it ran first, this one would fire
                     // on the same Saturday and add a second row.
-                    if (day == 6 && first)
+                    if (day == DayOfWeek.Saturday && first)
                     {
                         string fdate1 = Calendar.ToPersianDate(date);
                         string fdate2 = Calendar.ToPersianDate(date.AddDays(6));
@@ -89,25 +87,23 @@ namespace BuyDept
                             // for the week.
                             cost = qryChequesTableAdapter.SumWeelky(fdate1, fdate2).Value;
                         }
-                        catch (InvalidOperationException exception)
+                        catch (InvalidOperationException)
                         {
-                            er = exception;
                         }
 
                         try
                         {
                             bed = tblChequePayTableAdapter.SumCheqPayWeekly(fdate1, fdate2).Value;
                         }
-                        catch (InvalidOperationException exception)
+                        catch (InvalidOperationException)
                         {
-                            er = exception;
                         }
 
                         buyDeptDataSet.tblAmalkardPardakht.AddtblAmalkardPardakhtRow(fdate1, fdate2, preCost, 0, mande, cost, bed, 0, mande - bed);
                         mande = cost + mande - bed;
                         preCost = cost;
                     }
-                    if (day == 6 && !first)
+                    if (day == DayOfWeek.Saturday && !first)
                     {
                         string fdate1 = Calendar.ToPersianDate(date);
                         string fdate2 = Calendar.ToPersianDate(date.AddDays(6));
@@ -115,18 +111,16 @@ namespace BuyDept
                         {
                             cost = qryChequesTableAdapter.SumWeelky(fdate1, fdate2).Value;
                         }
-                        catch (InvalidOperationException exception)
+                        catch (InvalidOperationException)
                         {
-                            er = exception;
                         }
 
                         try
                         {
                             bed = tblChequePayTableAdapter.SumCheqPayWeekly(fdate1, fdate2).Value;
                         }
-                        catch (InvalidOperationException exception)
+                        catch (InvalidOperationException)
                         {
-                            er = exception;
                         }
 
                         // Only the first week starts from the entered balance. For example, a

@@ -70,12 +70,12 @@ namespace BuyDept
                     decimal sumCheqPay = 0;
                     decimal sumTempGet = 0;
                     decimal sumTempPay = 0;
-                    int dayOfWeek = (int)tTemp.DayOfWeek;
+                    DayOfWeek dayOfWeek = tTemp.DayOfWeek;
                     #region If
                     // This block is tested before the first-week block sets first to true, so on
                     // the first Saturday only the block below runs. Swapping the two blocks would
                     // add that week twice.
-                    if (dayOfWeek == 6 && first == true)
+                    if (dayOfWeek == DayOfWeek.Saturday && first == true)
                     {
                         string str = Calendar.ToPersianDate(tTemp);
                         string str2 = Calendar.ToPersianDate(tTemp.AddDays(6));
@@ -121,7 +121,7 @@ namespace BuyDept
                         mandeBank = sumCheq;
                     }
 
-                    if (dayOfWeek == 6 && first == false)
+                    if (dayOfWeek == DayOfWeek.Saturday && first == false)
                     {
                         string str = Calendar.ToPersianDate(tTemp);
                         string str2 = Calendar.ToPersianDate(tTemp.AddDays(6));
