@@ -1,7 +1,8 @@
 // The head of rptAmalkard3's generated designer code, missing from the source: it constructs
 // what ConfigureComponents (rptAmalkard3.ConfigureComponents.cs, the tail) configures and
-// places, and wires each text to its GetValue handler. Only what the fields and the tail name is written here: the
-// layout (positions, fonts, borders of the texts) was not kept and is not invented.
+// places, and wires each text to its GetValue handler. Only what the fields and the tail name is
+// written here: the layout (positions, fonts, borders of the texts) was not kept and is not
+// invented.
 namespace BuyDept.Reports
 {
     public partial class rptAmalkard3 : Stimulsoft.Report.StiReport
